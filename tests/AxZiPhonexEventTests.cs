@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AxZiPhonexLib;
 using Xunit;
 
 namespace AxZiPhonexLib.Tests
